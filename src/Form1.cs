@@ -12,6 +12,11 @@ namespace DateExemple
 	/// </summary>
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private DateTimePickerAdv _DateTimePickerAdv1;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
 		
 		/// <summary>
 		/// Entry point: the only thing the program does is run this form; Application.Run blocks
