@@ -38,10 +38,14 @@ namespace Syncfusion.Windows.Forms.Tools
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
 			base.OnKeyPress(e);
+			if (!AutoForwarding || !char.IsDigit(e.KeyChar))
+			{
+				return;
+			}
 			// Mono's picker keeps its selected field and the number being typed into it private.
 			Type picker = typeof(DateTimePicker);
 			int index = (int)picker.GetMethod("GetSelectedPartIndex", Hidden).Invoke(this, null);
-			if (!AutoForwarding || index < 0 || !char.IsDigit(e.KeyChar))
+			if (index < 0)
 			{
 				return;
 			}
